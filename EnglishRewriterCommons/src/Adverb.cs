@@ -1,0 +1,9 @@
+namespace EnglishRewriter.Commons
+{
+    public class Adverb : WordForm
+    {
+        public Adverb( string entry, bool isWholeEntry ) : base( entry, isWholeEntry )
+        {
+        }
+    }
+}
