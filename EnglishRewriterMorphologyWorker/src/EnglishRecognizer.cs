@@ -14,10 +14,10 @@ namespace EnglishRewriter.MorphologyWorker
     {
         public EnglishRecognizer( string morphologyFilePAth )
         {
-            string someChunkOfData = File.ReadAllText( morphologyFilePAth );
+            string fileContents = File.ReadAllText( morphologyFilePAth );
             // The file must have at least four "<sp>" sections, in the order nouns, adjectives,
             // adverbs, verbs; fewer throws IndexOutOfRangeException.
-            string[] types = someChunkOfData.Split( new string[] { "<sp>" }, StringSplitOptions.None );
+            string[] types = fileContents.Split( new string[] { "<sp>" }, StringSplitOptions.None );
             // Empty text between or around "<n>" markers still becomes an entry, since
             // StringSplitOptions.None keeps empty pieces.
             string[] nm = types[ 0 ].Split( new string[] { "<n>" }, StringSplitOptions.None );

@@ -21,13 +21,13 @@ namespace EnglishRewriter.SenseWorker
             }
         }
 
-        public Sense[] GetConcepts(string s)
+        public Sense[] GetConcepts(string word)
         {
             List<Sense> data = new List<Sense>();
             foreach(Sense sen in concepts)
             {
                 // Matching follows whatever Contains does on Symonyms; senses keep file order.
-                if(sen.Symonyms.Contains(s))
+                if(sen.Symonyms.Contains(word))
                 {
                     data.Add(sen);
                 }
